@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Carmotion : MonoBehaviour
 {
+    Rigidbody player;
+    public float playerspeed;
     void Start() {
         player = GetComponent<Rigidbody>();
 
