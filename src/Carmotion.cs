@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Carmotion : MonoBehaviour
+public class Carmotion : MonoBehaviour
 {
     Rigidbody player;
     public float playerspeed;
