@@ -18,8 +18,6 @@ public class Carmotion : MonoBehaviour
     { 
         float driftLeftRight = Input.GetAxis("Horizontal");
 
-        float driftUpDown = Input.GetAxis("Vertical");
-
         // Moves along local Z, so forward follows the current heading.
         transform.Translate(0f, 0f, playerspeed * Time.deltaTime);
 
